@@ -40,7 +40,7 @@ namespace TalvaLin
         public void loadOption()
         {
             string[] delimiter, args;
-            int tmp, resX = 0, resY = 0;
+            int tmp, resX = res_x, resY = res_y;
 
             // configファイルの取得
             delimiter = new string[] { " " };
@@ -92,7 +92,7 @@ namespace TalvaLin
                                 try { tmp = Convert.ToInt32(args[i]); }
                                 catch { i = iOld; break; }
                                 // A dimension outside 1 to 9999 is consumed and skipped, so the
-                                // local resX or resY keeps its starting value of 0.
+                                // local resX or resY keeps its default (640 or 480).
                                 if (tmp >= 1 && tmp <= 9999)
                                 {
                                     if (j == 0)
