@@ -84,7 +84,8 @@ namespace TalvaLin
                         if (i < args.Length - 2)
                         {
                             // The position of "-res" is kept so that, if a token fails to parse,
-                            // the loop can restart the scan right after "-res".
+                            // the loop can restart the scan right after "-res" and the option is
+                            // left unset.
                             int iOld = i;
                             for (int j=0; j<2; j++)
                             {
@@ -101,6 +102,7 @@ namespace TalvaLin
                                         resY = tmp;
                                 }
                             }
+                            if (i == iOld) break;
                             res_flg = true;
                             res_x = resX;
                             res_y = resY;

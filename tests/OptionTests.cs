@@ -63,6 +63,11 @@ namespace TalvaLin.Tests
             Assert.Equal(600, Num(form, "resY_numericUpDown").Value);
             Assert.True(Box(form, "trail_checkBox").Checked);
             form.Close();
+            // A size that is not a number leaves -res unset, and the scan goes on after it.
+            form = Open("-res abc 600 -fullscreen");
+            Assert.False(Box(form, "res_checkBox").Checked);
+            Assert.True(Box(form, "fullscreen_checkBox").Checked);
+            form.Close();
         }
 
         [Fact]
