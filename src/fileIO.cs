@@ -23,7 +23,7 @@ namespace TalvaLin
                     string tmp = "";
                     string[] tmp_arr;
 
-                    System.Collections.ArrayList eattack_arr = new System.Collections.ArrayList();
+                    System.Collections.ArrayList token_arr = new System.Collections.ArrayList();
 
                     for (int i = 0; i < split_tmp.Count; i++)
                     {
@@ -31,10 +31,10 @@ namespace TalvaLin
                         tmp_arr = tmp.Split(split_str,StringSplitOptions.None);
                         foreach (string s in tmp_arr)
                         {
-                            eattack_arr.Add(s);
+                            token_arr.Add(s);
                         }
                     }
-                    return (string[])eattack_arr.ToArray(typeof(string));
+                    return (string[])token_arr.ToArray(typeof(string));
                 }
             }
             catch
