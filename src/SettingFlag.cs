@@ -172,78 +172,64 @@ namespace TalvaLin
         {
             string[] args;
             ArrayList arglist = new ArrayList();
-            string tmp;
 
             // Each option is emitted only when its flag is set. Tokens with values are written in
             // the same "-name value" form that loadOption parses.
             if (brightness_flg)
             {
-                tmp  = "-brightness " + brightness.ToString();
-                arglist.Add(tmp);
+                arglist.Add("-brightness " + brightness.ToString());
             }
             if (fullscreen_flg)
             {
-                tmp = "-fullscreen";
-                arglist.Add(tmp);
+                arglist.Add("-fullscreen");
             }
             if (res_flg)
             {
                 // The width and height are written as two separate space-separated tokens, for
                 // example "-res 800 600".
-                tmp = "-res " + res_x.ToString() + " " + res_y.ToString();
-                arglist.Add(tmp);
+                arglist.Add("-res " + res_x.ToString() + " " + res_y.ToString());
             }
             if (noSound_flg)
             {
-                tmp = "-nosound";
-                arglist.Add(tmp);
+                arglist.Add("-nosound");
             }
             if (bgmVol_flg)
             {
-                tmp = "-bgmvol " + bgmVol.ToString();
-                arglist.Add(tmp);
+                arglist.Add("-bgmvol " + bgmVol.ToString());
             }
             if (seVol_flg)
             {
-                tmp = "-sevol " + seVol.ToString();
-                arglist.Add(tmp);
+                arglist.Add("-sevol " + seVol.ToString());
             }
             if(buttonReversed_flg)
             {
-                tmp = "-exchange";
-                arglist.Add(tmp);
+                arglist.Add("-exchange");
             }
             if (trail_flg)
             {
-                tmp = "-trail";
-                arglist.Add(tmp);
+                arglist.Add("-trail");
             }
             if (nowait_flg)
             {
-                tmp = "-noslowdown";
-                arglist.Add(tmp);
+                arglist.Add("-noslowdown");
             }
             if (random_flg)
             {
-                tmp = "-randomized";
-                arglist.Add(tmp);
+                arglist.Add("-randomized");
             }
 
             // stringの配列に変換
             args = (string[])arglist.ToArray(typeof(string));
 
             // modeに応じて保存
-            bool flg = false;
             // Mode 0 always writes options.ini and ignores filename. Mode 1 writes to the given
             // filename.
             switch (mode)
             {
                 case 0:
-                    flg = fileIO.saveFileIni("options.ini", args);
-                    return flg;
+                    return fileIO.saveFileIni("options.ini", args);
                 case 1:
-                    flg = fileIO.saveFileBat(filename, args);
-                    return flg;
+                    return fileIO.saveFileBat(filename, args);
             }
 
             // Any mode other than 0 or 1 writes nothing and reports failure.

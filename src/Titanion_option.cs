@@ -147,10 +147,9 @@ namespace TalvaLin
                 fixedRatioDis_flg = false;
             } else {
                 if( fixedRatio_flg ) {
-                    int result = 0;
                     // Integer math truncates, e.g. width 641 gives 641*3/4 = 480; the result is
                     // clamped to the box range 1..9999 so setting Value cannot throw.
-                    result = ((int)resX_numericUpDown.Value) * 3 / 4;
+                    int result = ((int)resX_numericUpDown.Value) * 3 / 4;
                     if( result < 1 ) {
                         result = 1;
                     } else if( result>9999 ) {
@@ -174,11 +173,10 @@ namespace TalvaLin
                 fixedRatioDis_flg = false;
             } else {
                 if ( fixedRatio_flg ) {
-                    int result = 0;
                     // Width from height, e.g. 480 gives 640; 7500 gives 10000, clamped to 9999.
                     // Truncation means a round trip can drift by one, e.g. height 481 gives width
                     // 641, not 641.33.
-                    result = ((int)resY_numericUpDown.Value) * 4 / 3;
+                    int result = ((int)resY_numericUpDown.Value) * 4 / 3;
                     if ( result < 1 ) {
                         result = 1;
                     } else if ( result > 9999 ) {
@@ -198,9 +196,7 @@ namespace TalvaLin
         private void ok_button_Click(object sender, EventArgs e)
         {
             setFlags();
-            bool tmp_flg = false;
-            tmp_flg = flags.saveOption(0, "");
-            if ( !tmp_flg ) {
+            if ( !flags.saveOption(0, "") ) {
                 MessageBox.Show("ファイルの保存に失敗しました…。", "", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
             this.Close();
@@ -220,9 +216,7 @@ namespace TalvaLin
             dialog.Filter = "batファイル(*.bat)|*.bat";
             dialog.InitialDirectory = fileIO.GetAppPath();
             if (dialog.ShowDialog() == DialogResult.OK) {
-                bool tmp_flg = false;
-                tmp_flg = flags.saveOption(1, dialog.FileName);
-                if ( !tmp_flg ) {
+                if ( !flags.saveOption(1, dialog.FileName) ) {
                     MessageBox.Show("ファイルの保存に失敗しました…。","",MessageBoxButtons.OK,MessageBoxIcon.Exclamation);
                 }
                 this.Close();

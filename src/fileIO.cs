@@ -75,8 +75,7 @@ namespace TalvaLin
         /// <param name="str_arr"></param>
         public static bool saveFileBat(string filename, string[] str_arr)
         {
-            string output = "";
-            output = "ttn.exe";
+            string output = "ttn.exe";
 
             foreach (string s in str_arr)
             {
